@@ -8,7 +8,7 @@ public class AdmobInterstitial : MonoBehaviour
 	public static string InterUnit_Id="YOUR_ADMOB_INTERSTITIAL_UNIT_ID";
 	static int iTime;
 
-	public bool bol_ = true;
+	public bool displayPending = true;
 	
 	public void Awake()
 	{
@@ -20,8 +20,8 @@ public class AdmobInterstitial : MonoBehaviour
 	public void Update ()
 	{
 			if(jo.Call<bool>("isInterstitialLoaded")){
-				if(bol_){
-					bol_=false;
+				if(displayPending){
+					displayPending=false;
 					jo.Call("displayInterstitial");
 				}
 			}
